@@ -431,6 +431,7 @@ namespace LizardChess
             this.reloadAnalysisResultsToolStripMenuItem.Name = "reloadAnalysisResultsToolStripMenuItem";
             this.reloadAnalysisResultsToolStripMenuItem.Size = new System.Drawing.Size(196, 22);
             this.reloadAnalysisResultsToolStripMenuItem.Text = "Reload Analysis Results";
+            this.reloadAnalysisResultsToolStripMenuItem.Click += new System.EventHandler(this.reldtoolStripButton_Click);
             // 
             // helpToolStripMenuItem
             // 
@@ -642,6 +643,7 @@ namespace LizardChess
             this.extToolStripButton.Name = "extToolStripButton";
             this.extToolStripButton.Size = new System.Drawing.Size(23, 22);
             this.extToolStripButton.Text = "Extend Line";
+            this.extToolStripButton.Click += new System.EventHandler(this.extToolStripMenuItem_Click);
             // 
             // toolStripSeparator6
             // 

@@ -8,6 +8,7 @@ using System.Windows.Forms;
 using DGVPrinterHelper;
 using System.Collections.Generic;
 using LizardChess.Properties;
+using LizardChessLib;
 
 namespace LizardChess
 {
