@@ -34,6 +34,7 @@ type move =
       mvSan : string }
 
 /// A position: Sqs holds -1 or the index in Pcs of the piece on each square (rank*8 + file);
+/// Pcs keeps captured pieces, so indices stay fixed: White's are 0..15, Black's 16..31;
 /// Mhst is the moves played, latest first; CastleWK..CastleBQ the castling rights; EpSq the
 /// en passant target square or -1.
 type posn =
