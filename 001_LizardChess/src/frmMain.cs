@@ -534,7 +534,7 @@ namespace LizardChess
                 }
 
                 // Row headers are 1-based move numbers.
-                row.HeaderCell.Value = (i + 1);
+                row.HeaderCell.Value = (i + 1).ToString();
                 varnDGV.Rows.Add(row);
             }
             
