@@ -332,10 +332,11 @@ namespace LizardChess
                 RenderBoardColours();
 
                 pnlEdging.Refresh();
-                // DoDragDrop blocks until the drop finishes, so m_squareTo has been set by
-                // picSquare_DragDrop by the time this runs. Only a Move result is handled here;
-                // any other result takes the else branch and puts the piece back.
-                if (m_blnIsLeftMouseButtonDown && ((PictureBox)sender).DoDragDrop(pcPosn, DragDropEffects.Move) == DragDropEffects.Move)
+                // DoDragDrop blocks until the drop finishes, but under Mono it can return before
+                // picSquare_DragDrop has run, so DropSquare falls back to the square under the
+                // mouse. Only a Move result onto a square is handled here; anything else takes the
+                // else branch and puts the piece back.
+                if (m_blnIsLeftMouseButtonDown && ((PictureBox)sender).DoDragDrop(pcPosn, DragDropEffects.Move) == DragDropEffects.Move && DropSquare() != -1)
                 {
                     bool mvDone = false;
                     Int32 sqSqs = CurrPosn.Sqs[m_squareTo];
@@ -428,6 +429,20 @@ namespace LizardChess
             }
 
             m_blnInMouseDown = false;
+        }
+
+        /// <summary>
+        /// The square dropped on: m_squareTo when picSquare_DragDrop has set it, else the square
+        /// under the mouse, or -1 off the board.
+        /// </summary>
+        private Int32 DropSquare()
+        {
+            if (m_squareTo == -1)
+            {
+                PictureBox picBox = pnlEdging.GetChildAtPoint(pnlEdging.PointToClient(Cursor.Position)) as PictureBox;
+                m_squareTo = picBox == null ? -1 : Convert.ToInt32(picBox.Tag);
+            }
+            return m_squareTo;
         }
         
         /// <summary>
