@@ -70,8 +70,7 @@ module Eng =
     let private bySan = find (fun m -> m.mvSan)
 
     /// The position after the first n moves of a UCI line.
-    let private play (line : string, n : int) =
-        str2mvs (line, n) |> Array.fold (fun p s -> Posn.DoMove(Posn.fromUci (s, p), p)) (Posn.st ())
+    let private play (line : string, n : int) = Varn.play (str2str (line, n))
 
     /// Keeps the engine's answer for the position after the first n moves of line, unless a
     /// deeper one is stored. Depth and score come from the info line lastMsg1 (score from the

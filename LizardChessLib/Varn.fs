@@ -79,11 +79,13 @@ module Varn =
     let loadtxt (name : string, isw : bool) : string [] =
         File.ReadAllLines(vfile (name, isw)) |> Array.filter (fun l -> l.Trim() <> "")
 
+    /// The position after a line of UCI moves, replayed from the start position.
+    let internal play (l : string) =
+        l.Split([| ' ' |], StringSplitOptions.RemoveEmptyEntries)
+        |> Array.fold (fun p s -> Posn.DoMove(Posn.fromUci (s, p), p)) (Posn.st ())
+
     /// A saved variation, each line replayed from the start position.
     let load (name : string, isw : bool) : varn =
-        let play (l : string) =
-            l.Split([| ' ' |], StringSplitOptions.RemoveEmptyEntries)
-            |> Array.fold (fun p s -> Posn.DoMove(Posn.fromUci (s, p), p)) (Posn.st ())
         { cur (name, isw) with brchs = loadtxt (name, isw) |> Array.map play |> List.ofArray }
 
     /// Saves v under a new name and returns it renamed.
