@@ -829,6 +829,7 @@ namespace LizardChess
             vnShowAll = !vnShowAll;
             allToolStripMenuItem.Checked = vnShowAll;
             ColourVariation();
+            varnDGV.Refresh();
         }
 
         private void optionsToolStripMenuItem_Click(object sender, EventArgs e)
