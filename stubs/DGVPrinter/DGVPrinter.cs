@@ -28,6 +28,11 @@ namespace DGVPrinterHelper
         /// <summary>"Page n" at the top of the page rather than at the bottom.</summary>
         public bool PageNumberInHeader { get; set; }
 
+        // Mono's printer Graphics places text in points, not in the page unit (1/100 inch) that its
+        // lines and fills follow, and draws the glyphs a third too big; on a printed page under Mono
+        // text positions are scaled by textAt and font sizes by textSize to land where the preview has them.
+        float textAt = 1, textSize = 1;
+
         /// <summary>Asks for a printer and prints the grid there.</summary>
         public void PrintDataGridView(DataGridView dgv)
         {
@@ -60,6 +65,9 @@ namespace DGVPrinterHelper
             doc.PrintPage += (s, e) =>
             {
                 var g = e.Graphics;
+                bool monoPrint = !doc.PrintController.IsPreview && Type.GetType("Mono.Runtime") != null;
+                textAt = monoPrint ? 0.72f : 1;
+                textSize = monoPrint ? 0.75f : 1;
                 var m = e.MarginBounds;
                 string pageText = PageNumbers ? "Page " + ++page : null;
                 float rhw = PrintRowHeaders && dgv.RowHeadersVisible ? dgv.RowHeadersWidth : 0;
@@ -135,25 +143,30 @@ namespace DGVPrinterHelper
         }
 
         /// <summary>Draws text across the margins at y and returns the height it took (0 for none).</summary>
-        static float Text(Graphics g, string text, Font font, Rectangle m, float y, StringAlignment align, StringFormatFlags flags)
+        float Text(Graphics g, string text, Font font, Rectangle m, float y, StringAlignment align, StringFormatFlags flags)
         {
             if (string.IsNullOrEmpty(text)) return 0;
-            using (var sf = new StringFormat(flags) { Alignment = align })
+            using (var f = new Font(font.FontFamily, font.Size * textSize, font.Style, font.Unit))
+            using (var sf = new StringFormat(flags | StringFormatFlags.NoClip) { Alignment = align })
             {
-                var size = g.MeasureString(text, font, m.Width, sf);
-                g.DrawString(text, font, Brushes.Black, new RectangleF(m.Left, y, m.Width, size.Height), sf);
-                return size.Height;
+                var size = g.MeasureString(text, f, (int)(m.Width * textAt), sf);
+                g.DrawString(text, f, Brushes.Black, new RectangleF(m.Left * textAt, y * textAt, m.Width * textAt, size.Height), sf);
+                return size.Height / textAt;
             }
         }
 
         /// <summary>Draws one cell: its back colour if set, a border, and its text.</summary>
-        static void Cell(Graphics g, string text, Font font, RectangleF rc, Color fore, Color back, StringAlignment align)
+        void Cell(Graphics g, string text, Font font, RectangleF rc, Color fore, Color back, StringAlignment align)
         {
             if (!back.IsEmpty) using (var b = new SolidBrush(back)) g.FillRectangle(b, rc);
             g.DrawRectangle(Pens.Gray, rc.X, rc.Y, rc.Width, rc.Height);
-            using (var sf = new StringFormat(StringFormatFlags.NoWrap) { Alignment = align, LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter })
+            using (var sf = new StringFormat(StringFormatFlags.NoWrap | StringFormatFlags.NoClip) { Alignment = align, LineAlignment = StringAlignment.Center, Trimming = StringTrimming.EllipsisCharacter })
             using (var b = new SolidBrush(fore.IsEmpty ? Color.Black : fore))
-                g.DrawString(text ?? "", font, b, RectangleF.Inflate(rc, -2, 0), sf);
+            using (var f = new Font(font.FontFamily, font.Size * textSize, font.Style, font.Unit))
+            {
+                var r = RectangleF.Inflate(rc, -2, 0);
+                g.DrawString(text ?? "", f, b, new RectangleF(r.X * textAt, r.Y * textAt, r.Width * textAt, r.Height * textAt), sf);
+            }
         }
     }
 }
