@@ -209,7 +209,7 @@ namespace LizardChess
             // 
             // helpProvider1
             // 
-            this.helpProvider1.HelpNamespace = "E:\\chess\\Lizard\\LizardChess\\LizardChess.chm";
+            this.helpProvider1.HelpNamespace = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "LizardChess.chm");
             // 
             // helpButton
             // 

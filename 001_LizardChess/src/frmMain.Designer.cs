@@ -1411,7 +1411,7 @@ namespace LizardChess
             // 
             // hlpPrvMain
             // 
-            this.hlpPrvMain.HelpNamespace = "E:\\chess\\Lizard\\LizardChess\\LizardChess.chm";
+            this.hlpPrvMain.HelpNamespace = System.IO.Path.Combine(System.Windows.Forms.Application.StartupPath, "LizardChess.chm");
             // 
             // varnContextMenu
             // 
