@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Reflection;
 using LizardChessLib;
 using Xunit;
 
@@ -35,6 +36,11 @@ namespace LizardChess.Tests
             Eng.saveSettings(new[] { "stockfish", "14", "22", "T" });
             eng s = Eng.loadSettings();
             Assert.Equal(new eng("stockfish", 14, 22, true), s);
+            // OK with no engine in the list keeps the depths and the log, with no engine.
+            foreach (string x in Directory.GetFiles(Eng.efold, "*.exe")) File.Delete(x);
+            using (var o = new frmEngOpts())
+                o.GetType().GetMethod("OKButton_Click", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(o, new object[] { o, EventArgs.Empty });
+            Assert.Equal(new eng("", 14, 22, true), Eng.loadSettings());
         }
 
         [Fact]

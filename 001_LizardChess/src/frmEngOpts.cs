@@ -264,9 +264,9 @@ namespace LizardChess
 		private void OKButton_Click(object sender, System.EventArgs e)
 		{		   
 			// Saved as four strings in this order: engine name, min depth, max depth, then "T" or
-			// "F" for logging. SelectedItem is null when the list is empty, so ToString throws.
+			// "F" for logging. With no engine selected the name is saved empty.
 			string[] s = {
-				engComboBox.SelectedItem.ToString(),
+				Convert.ToString(engComboBox.SelectedItem),
 				minNumericUpDown.Value.ToString(), 
 				maxNumericUpDown.Value.ToString(),
 				logCheckBox.Checked?"T":"F"
@@ -279,10 +279,11 @@ namespace LizardChess
 		{
 			if(engOpenFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				// Overwrites an engine file of the same name in the engine folder. The combo then
-				// selects the file name without ".exe", matching how the engine list names
-				// entries.
-				File.Copy(engOpenFileDialog.FileName, Path.Combine(Eng.efold, Path.GetFileName(engOpenFileDialog.FileName)), true);
+				// Overwrites an engine file of the same name in the engine folder, unless the file
+				// chosen is that one. The combo then selects the file name without ".exe", matching
+				// how the engine list names entries.
+				if (Path.GetDirectoryName(Path.GetFullPath(engOpenFileDialog.FileName)) != Eng.efold)
+					File.Copy(engOpenFileDialog.FileName, Path.Combine(Eng.efold, Path.GetFileName(engOpenFileDialog.FileName)), true);
 				engComboBox.Items.Clear();
 				engComboBox.Items.AddRange(Eng.engines());
 				engComboBox.SelectedItem = Path.GetFileNameWithoutExtension(engOpenFileDialog.FileName);
@@ -297,7 +298,7 @@ namespace LizardChess
 			File.Delete(efname);
 			engComboBox.Items.Clear();
 			engComboBox.Items.AddRange(Eng.engines());
-			// After deleting the last engine nothing is selected, and OK will then fail.
+			// After deleting the last engine nothing is selected, and OK saves no engine.
 			if(Eng.engines().Count() > 0) {
 				engComboBox.SelectedItem = Eng.engines()[0];
 			}

@@ -530,6 +530,7 @@ namespace LizardChess
 
             varnDGV.Columns.Clear();
             varnDGV.ColumnCount = noCols;
+            foreach (DataGridViewColumn col in varnDGV.Columns) col.SortMode = DataGridViewColumnSortMode.NotSortable;
             
             for (int c = 1; c <= noMvs; c++)
             {
@@ -669,6 +670,7 @@ namespace LizardChess
 
         private void saveToolStripButton_Click(object sender, EventArgs e)
         {
+            if (CurrVarn == null) return;
             string msg = Varn.save(CurrVarn);
             ComponentFactory.Krypton.Toolkit.KryptonMessageBox.Show(msg);
         }
@@ -706,6 +708,7 @@ namespace LizardChess
 
         private void varnDGV_CellDoubleClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             // p is the ply index within a line. Row r, column c gives r*2 + c%2; for example row
             // 2, column 5 gives ply 5, Black's third move, in line 3 (selvar 2).
             int p = e.RowIndex * 2 + e.ColumnIndex % 2;
@@ -750,6 +753,7 @@ namespace LizardChess
 
         private void saveAsToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (CurrVarn == null) return;
             frmSaveAs frm = new frmSaveAs();
             if (frm.ShowDialog(this) == System.Windows.Forms.DialogResult.OK)
             {
@@ -760,6 +764,7 @@ namespace LizardChess
 
         private void printToolStripButton_Click(object sender, EventArgs e)
         {
+            if (CurrVarn == null) return;
             DGVPrinter printer = new DGVPrinter();
             printer.Title = "Lizard Chess - Variation Report";
             printer.SubTitle = (CurrVarn.isw ? "White - " : "Black - ") + CurrVarn.name;
@@ -777,6 +782,7 @@ namespace LizardChess
 
         private void printPreviewToolStripMenuItem_Click(object sender, EventArgs e)
         {
+            if (CurrVarn == null) return;
             DGVPrinter printer = new DGVPrinter();
             printer.Title = "Lizard Chess - Variation Report";
             printer.SubTitle = (CurrVarn.isw ? "White - " : "Black - ") + CurrVarn.name;
@@ -863,6 +869,7 @@ namespace LizardChess
 
         private void AddAnal()
         {
+            if (CurrVarn == null || varnDGV.ColumnCount == 0) return;
             // Two rows are appended, each with two cells per line: depth and score, then best move
             // and its reply. They line up with that line's White and Black columns.
             CurrAnls = Eng.getanls(CurrEng, CurrVarn);
@@ -1132,6 +1139,7 @@ namespace LizardChess
             {
                 int ci = Convert.ToInt32(varnDGV.CurrentCell.ColumnIndex);
                 int ri = Convert.ToInt32(varnDGV.CurrentCell.RowIndex);
+                selvar = ci / 2;
                 // prevButton steps back one ply. From a White cell the move goes to the Black cell
                 // of the row above; from a Black cell it goes to the White cell of the same row.
                 // Ply 0 is the start of the line, so it stops there.
@@ -1169,6 +1177,7 @@ namespace LizardChess
             {
                 int ci = Convert.ToInt32(varnDGV.CurrentCell.ColumnIndex);
                 int ri = Convert.ToInt32(varnDGV.CurrentCell.RowIndex);
+                selvar = ci / 2;
                 int p = ri * 2 + ci % 2;
 
                 // nextButton stops at the last ply of the selected line, taken from the move
