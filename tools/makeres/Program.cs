@@ -54,7 +54,7 @@ namespace MakeRes
             // the twelve pieces (Bishop, King, Knight, Pawn, Queen, Rook, each black then white)
             var pcs = Enumerable.Range(0, 12).Select(i => Piece(i, 42)).ToArray();
             for (int i = 0; i < 12; i++)
-                File.WriteAllBytes("001_LizardChess/Cursors/" + (i % 2 == 0 ? "Black" : "White") + Pieces[i / 2] + ".cur",
+                File.WriteAllBytes("LizardChess/Cursors/" + (i % 2 == 0 ? "Black" : "White") + Pieces[i / 2] + ".cur",
                     IcoCur(Piece(i, 32), 2, 1, c => c.R > 128 ? 1 : 0, 16));
 
             // form icon: a white knight on green
@@ -68,9 +68,9 @@ namespace MakeRes
             }
             var icon = new KeyValuePair<string, byte[]>("$this.Icon", IcoCur(ico, 1, 4, Nearest, 0));
             const string bmpT = "System.Drawing.Bitmap, System.Drawing", icoT = "System.Drawing.Icon, System.Drawing";
-            Resx("001_LizardChess/src/frmMain.resx", imgs.Select(e => Entry(e, bmpT))
+            Resx("LizardChess/frmMain.resx", imgs.Select(e => Entry(e, bmpT))
                 .Concat(new[] { Entry(new KeyValuePair<string, byte[]>("imgPieces.ImageStream", Streamer(pcs, 4)), null), Entry(icon, icoT) }));
-            foreach (var f in new[] { "001_LizardChess/src/frmEngOpts.resx", "001_LizardChess/src/frmTest.resx", "002_LizardChess/src/frmEng.resx" })
+            foreach (var f in new[] { "LizardChess/frmEngOpts.resx", "LizardChess/frmTest.resx", "LizardChessEng/frmEng.resx" })
                 Resx(f, new[] { Entry(icon, icoT) });
 
             // edging panels: a tileable wood grain
@@ -79,7 +79,7 @@ namespace MakeRes
             for (int y = 0; y < 32; y++)
                 for (int x = 0; x < 32; x++)
                     wood.SetPixel(x, y, browns[(int)(2 + 1.2 * Math.Sin(y * Math.PI / 8) + 0.7 * Math.Sin(y * Math.PI / 2 + 1))]);
-            Resx("001_LizardChess/Properties/Resources.resx", new[] { Entry(new KeyValuePair<string, byte[]>("BackgroundImage", Png(wood, browns)), bmpT) });
+            Resx("LizardChess/Properties/Resources.resx", new[] { Entry(new KeyValuePair<string, byte[]>("BackgroundImage", Png(wood, browns)), bmpT) });
         }
 
         /// <summary>The outline of text s (DejaVu Sans), scaled to fill and centred in box.</summary>
