@@ -48,7 +48,7 @@ namespace LizardChess
             this.kryptonPalette2.ButtonStyles.ButtonCluster.OverrideDefault.Back.Color1 = System.Drawing.Color.LimeGreen;
             this.kryptonPalette2.ButtonStyles.ButtonCluster.OverrideFocus.Back.Color1 = System.Drawing.Color.FromArgb(46, 122, 87);
             this.kryptonPalette2.ButtonStyles.ButtonCluster.StateCheckedNormal.Back.Color1 = System.Drawing.Color.LimeGreen;
-            this.kryptonPalette2.ButtonStyles.ButtonCluster.StateCommon.Back.ColorStyle = (ComponentFactory.Krypton.Toolkit.PaletteColorStyle)32;
+            this.kryptonPalette2.ButtonStyles.ButtonCluster.StateCommon.Back.ColorStyle = ComponentFactory.Krypton.Toolkit.PaletteColorStyle.GlassPressedStump;
             this.kryptonPalette2.ButtonStyles.ButtonCluster.StateNormal.Back.Color1 = System.Drawing.Color.FromArgb(224, 224, 224);
             this.kryptonPalette2.ButtonStyles.ButtonCluster.StatePressed.Back.Color1 = System.Drawing.Color.LimeGreen;
             this.kryptonPalette2.ButtonStyles.ButtonCluster.StateTracking.Back.Color1 = System.Drawing.Color.LimeGreen;
@@ -56,12 +56,12 @@ namespace LizardChess
             this.kryptonPalette2.ButtonStyles.ButtonCommon.OverrideDefault.Content.ShortText.Color1 = System.Drawing.Color.FromArgb(41, 83, 59);
             this.kryptonPalette2.ButtonStyles.ButtonCommon.StateCheckedNormal.Back.Color1 = System.Drawing.Color.FromArgb(248, 181, 106);
             this.kryptonPalette2.ButtonStyles.ButtonCommon.StateCheckedNormal.Back.Color2 = System.Drawing.Color.FromArgb(254, 175, 77);
-            this.kryptonPalette2.ButtonStyles.ButtonCommon.StateCheckedNormal.Back.ColorStyle = (ComponentFactory.Krypton.Toolkit.PaletteColorStyle)35;
+            this.kryptonPalette2.ButtonStyles.ButtonCommon.StateCheckedNormal.Back.ColorStyle = ComponentFactory.Krypton.Toolkit.PaletteColorStyle.GlassThreeEdge;
             this.kryptonPalette2.ButtonStyles.ButtonCommon.StateCheckedNormal.Content.LongText.Color1 = System.Drawing.Color.Black;
             this.kryptonPalette2.ButtonStyles.ButtonCommon.StateCheckedNormal.Content.ShortText.Color1 = System.Drawing.Color.Black;
             this.kryptonPalette2.ButtonStyles.ButtonCommon.StateCheckedPressed.Back.Color1 = System.Drawing.Color.FromArgb(248, 181, 106);
             this.kryptonPalette2.ButtonStyles.ButtonCommon.StateCheckedPressed.Back.Color2 = System.Drawing.Color.FromArgb(254, 175, 77);
-            this.kryptonPalette2.ButtonStyles.ButtonCommon.StateCheckedPressed.Back.ColorStyle = (ComponentFactory.Krypton.Toolkit.PaletteColorStyle)40;
+            this.kryptonPalette2.ButtonStyles.ButtonCommon.StateCheckedPressed.Back.ColorStyle = ComponentFactory.Krypton.Toolkit.PaletteColorStyle.GlassCheckedTrackingSimple;
             this.kryptonPalette2.ButtonStyles.ButtonCommon.StateCheckedPressed.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.All;
             this.kryptonPalette2.ButtonStyles.ButtonCommon.StateCheckedPressed.Content.LongText.Color1 = System.Drawing.Color.Black;
             this.kryptonPalette2.ButtonStyles.ButtonCommon.StateCheckedPressed.Content.ShortText.Color1 = System.Drawing.Color.Black;
@@ -97,7 +97,7 @@ namespace LizardChess
             this.kryptonPalette2.Common.StateCommon.Content.ShortText.Color2 = System.Drawing.Color.FromArgb(33, 65, 47);
             this.kryptonPalette2.FormStyles.FormCommon.StateActive.Back.Color1 = System.Drawing.Color.Green;
             this.kryptonPalette2.FormStyles.FormCommon.StateActive.Border.DrawBorders = ComponentFactory.Krypton.Toolkit.PaletteDrawBorders.All;
-            this.kryptonPalette2.GridStyles.GridSheet.StateCommon.BackStyle = (ComponentFactory.Krypton.Toolkit.PaletteBackStyle)40;
+            this.kryptonPalette2.GridStyles.GridSheet.StateCommon.BackStyle = ComponentFactory.Krypton.Toolkit.PaletteBackStyle.ControlClient;
             this.kryptonPalette2.GridStyles.GridSheet.StateCommon.HeaderColumn.Content.Color1 = System.Drawing.Color.FromArgb(33, 65, 47);
             this.kryptonPalette2.GridStyles.GridSheet.StateCommon.HeaderRow.Content.Color1 = System.Drawing.Color.FromArgb(33, 65, 47);
             this.kryptonPalette2.GridStyles.GridSheet.StateNormal.HeaderColumn.Content.Color1 = System.Drawing.Color.FromArgb(33, 65, 47);

@@ -162,8 +162,9 @@ namespace ComponentFactory.Krypton.Toolkit
 
     public enum PaletteMode { Custom, Office2010Silver }
     public enum PaletteModeManager { Custom }
-    public enum PaletteColorStyle { GlassTrackingStump, GlassThreeEdge, GlassPressedStump, GlassCheckedTrackingSimple }
-    public enum PaletteBackStyle { ControlClient, InputControlRibbon }
+    // frmEng's palette sets by number the slots that frmMain's palette sets by these names.
+    public enum PaletteColorStyle { GlassTrackingStump, GlassThreeEdge = 35, GlassPressedStump = 32, GlassCheckedTrackingSimple = 40 }
+    public enum PaletteBackStyle { ControlClient = 40, InputControlRibbon }
     [Flags] public enum PaletteDrawBorders { Top = 1, Bottom = 2, Left = 4, Right = 8, All = 15 }
     public enum PaletteGraphicsHint { None }
     public enum LabelStyle { NormalControl }
