@@ -154,7 +154,7 @@ namespace LizardChess
                     picBox.TabStop = false;
                     // Tag holds the square index rank*8 + file, so c4 (file 2, rank 3) is 26. The
                     // Ref.fi and Ref.ri lookups invert this index.
-                    picBox.Tag = (Int32) (r * 8) + f;
+                    picBox.Tag = r * 8 + f;
 
                     picBox.MouseDown += new MouseEventHandler(this.picSquare_MouseDown);
                     picBox.MouseUp += new MouseEventHandler(this.picSquare_MouseUp);
@@ -1137,8 +1137,8 @@ namespace LizardChess
         {
             if (varnDGV.RowCount > 0)
             {
-                int ci = Convert.ToInt32(varnDGV.CurrentCell.ColumnIndex);
-                int ri = Convert.ToInt32(varnDGV.CurrentCell.RowIndex);
+                int ci = varnDGV.CurrentCell.ColumnIndex;
+                int ri = varnDGV.CurrentCell.RowIndex;
                 selvar = ci / 2;
                 // prevButton steps back one ply. From a White cell the move goes to the Black cell
                 // of the row above; from a Black cell it goes to the White cell of the same row.
@@ -1175,8 +1175,8 @@ namespace LizardChess
         {
             if (varnDGV.RowCount > 0)
             {
-                int ci = Convert.ToInt32(varnDGV.CurrentCell.ColumnIndex);
-                int ri = Convert.ToInt32(varnDGV.CurrentCell.RowIndex);
+                int ci = varnDGV.CurrentCell.ColumnIndex;
+                int ri = varnDGV.CurrentCell.RowIndex;
                 selvar = ci / 2;
                 int p = ri * 2 + ci % 2;
 

@@ -256,7 +256,7 @@ namespace LizardChess
 
 		private void helpButton_Click(object sender, EventArgs e)
 		{
-			// Opens the help file next to the executable rather than the HelpNamespace path.
+			// Opens the test selection topic of the help file next to the executable.
 			Help.ShowHelp(this, Path.Combine(Application.StartupPath, "LizardChess.chm"), HelpNavigator.Topic, "TestSelect.htm");
 		}
 	}

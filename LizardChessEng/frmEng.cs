@@ -44,7 +44,6 @@ namespace LizardChess
 
             this.Text = "Analysis using " + engine.Settings().engine;
             curdepth = engine.Settings().mindepth;
-            linestore = new Dictionary<string, string>();
             linestore =Eng.loadLineStore();        // use stored answers from prior runs
 
             vnname = args[2];
@@ -60,8 +59,7 @@ namespace LizardChess
             if (lnnum != -1) {      // fixed line analysis
                 // The index must be within the loaded lines. After this, vn holds one line and
                 // lnct stays 0.
-                string[] newvn = { vn[lnnum] };     // get just this line
-                vn = newvn;
+                vn = new[] { vn[lnnum] };     // get just this line
             }
                 
             engine.Start();       // starts the engine running
